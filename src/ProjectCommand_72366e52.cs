@@ -13,7 +13,7 @@ namespace RhinoCodePlatform.Rhino3D.Projects.Plugin
         /// <summary>
         /// The fixed GUID identifies this command to the project plugin when its code is run.
         /// </summary>
-        public System.Guid CommandId { get; } = new System.Guid("72366e52-8fa5-4acf-97fc-bd43fe7bd0fb");
+        public Guid CommandId { get; } = new Guid("72366e52-8fa5-4acf-97fc-bd43fe7bd0fb");
 
         // The constructor also sets the static instance of the command.
         public ProjectCommand_72366e52()
